@@ -2,10 +2,10 @@
 using System.Collections;
 using System.Reflection;
 
+var start = typeof(loading).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance);
 foreach (var scene in args)
 {
     gamedata.nextloadscene = scene;
-    var start = typeof(loading).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance);
     var steps = (IEnumerator)start.Invoke(new loading(), null);
     while (steps.MoveNext()) { }
 }
