@@ -25,8 +25,8 @@ public class loading : MonoBehaviour {
             PlayerPrefs.SetInt("firstload", 1);
             PlayerPrefs.SetInt("missionscompleted", 1);
             PlayerPrefs.SetInt("shownextad", 2);
-            PlayerPrefs.SetInt("weatherstartTime", Mathf.RoundToInt(59));
-            PlayerPrefs.SetInt("weathermoonPhaseChangeTime", Mathf.RoundToInt(0));
+            PlayerPrefs.SetInt("weatherstartTime", 59);
+            PlayerPrefs.SetInt("weathermoonPhaseChangeTime", 0);
 
             PlayerPrefs.SetString("lastloadedlevel", "game");
             PlayerPrefs.SetInt("lastmissiontype", 1);

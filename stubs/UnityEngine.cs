@@ -15,11 +15,6 @@ namespace UnityEngine
         public static void SetString(string key, string value) { keys[key] = value; }
     }
 
-    public static class Mathf
-    {
-        public static int RoundToInt(float f) { return (int)Math.Round(f); }
-    }
-
     public class WaitForSeconds
     {
         public WaitForSeconds(float seconds) { }
